@@ -27,21 +27,21 @@ public class GoogleAdmobView
 	
 	public static void showAdmob(){
 		// 制限事項 unityEditor上では動作しない
-		if(Application.platform != RuntimePlatform.OSXEditor)
+		if(Application.platform == RuntimePlatform.IPhonePlayer)
 		{
 			_showAdMob();	
 		}
 	}
 	public static void hideAdmob(){
 		// 制限事項 unityEditor上では動作しない
-		if(Application.platform != RuntimePlatform.OSXEditor)
+		if(Application.platform == RuntimePlatform.IPhonePlayer)
 		{
 			_hideAdMob();	
 		}
 	}
 	public static void showInterstitialAdmob(){
 		// 制限事項 unityEditor上では動作しない
-		if(Application.platform != RuntimePlatform.OSXEditor)
+		if(Application.platform == RuntimePlatform.IPhonePlayer)
 		{
 			_showInterstitialAdmob();	
 		}
@@ -51,14 +51,14 @@ public class GoogleAdmobView
 	
 	public static void beginGame(){
 		// 制限事項 unityEditor上では動作しない
-		if(Application.platform != RuntimePlatform.OSXEditor)
+		if(Application.platform == RuntimePlatform.IPhonePlayer)
 		{
 			_beginGame();	
 		}
 	}
 	public static void endGame(){
 		// 制限事項 unityEditor上では動作しない
-		if(Application.platform != RuntimePlatform.OSXEditor)
+		if(Application.platform == RuntimePlatform.IPhonePlayer)
 		{
 			_endGame();	
 		}

@@ -13,7 +13,7 @@ public class iOSTools
 	
 	public static string GetDevicesModel(){
 		// 制限事項 unityEditor上では動作しない
-		if(Application.platform != RuntimePlatform.OSXEditor)
+		if(Application.platform == RuntimePlatform.IPhonePlayer)
 		{
 			return _getModel();	
 		}
@@ -24,7 +24,7 @@ public class iOSTools
 	
 	public static string GetLanguage(){
 		// 制限事項 unityEditor上では動作しない
-		if(Application.platform != RuntimePlatform.OSXEditor)
+		if(Application.platform == RuntimePlatform.IPhonePlayer)
 		{
 			return _getLanguage();	
 		}

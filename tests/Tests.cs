@@ -6,10 +6,12 @@ using Xunit;
 
 public class Tests
 {
-	[Fact]
-	public void EditorGetsNoDeviceInfo()
+	[Theory]
+	[InlineData(RuntimePlatform.OSXEditor)]
+	[InlineData(RuntimePlatform.Android)]
+	public void OffIOSGetsNoDeviceInfo(RuntimePlatform platform)
 	{
-		Application.platform = RuntimePlatform.OSXEditor;
+		Application.platform = platform;
 		Assert.Null(iOSTools.GetDevicesModel());
 		Assert.Null(iOSTools.GetLanguage());
 	}
